@@ -42,7 +42,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return trigger;
     }
 
-    private Microsoft.Web.UI.UpdatePanel BuildUpdatePanel9()
+    protected Microsoft.Web.UI.UpdatePanel BuildUpdatePanel9()
     {
         Microsoft.Web.UI.UpdatePanel panel = new Microsoft.Web.UI.UpdatePanel();
         UpdatePanel9 = panel;
@@ -85,6 +85,15 @@ public partial class CandidateReg : System.Web.UI.Page
         radio.Width = Unit.Pixel(129);
         radio.CheckedChanged += new EventHandler(rbComputerNo_CheckedChanged);
         return radio;
+    }
+
+    private void BuildUpdatePanel9Content(Control container)
+    {
+        container.Controls.Add(new LiteralControl("\r\n                            "));
+        container.Controls.Add(BuildRbComputerYes());
+        container.Controls.Add(new LiteralControl("\r\n                            "));
+        container.Controls.Add(BuildRbComputerNo());
+        container.Controls.Add(new LiteralControl("\r\n                        "));
     }
 
     private HtmlTableCell BuildTd5()
@@ -179,7 +188,7 @@ public partial class CandidateReg : System.Web.UI.Page
         container.Controls.Add(new LiteralControl("\r\n                        "));
     }
 
-    private Microsoft.Web.UI.UpdatePanel BuildUpdatePanel7()
+    protected Microsoft.Web.UI.UpdatePanel BuildUpdatePanel7()
     {
         Microsoft.Web.UI.UpdatePanel panel = new Microsoft.Web.UI.UpdatePanel();
         UpdatePanel7 = panel;
@@ -191,7 +200,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return panel;
     }
 
-    private TextBox BuildTxtEmail()
+    protected TextBox BuildTxtEmail()
     {
         TextBox box = new TextBox();
         txtEmail = box;
@@ -208,7 +217,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return box;
     }
 
-    private Label BuildLblEmail()
+    protected Label BuildLblEmail()
     {
         Label label = new Label();
         lblEmail = label;
@@ -221,7 +230,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return label;
     }
 
-    private RequiredFieldValidator BuildREQVEmail()
+    protected RequiredFieldValidator BuildREQVEmail()
     {
         RequiredFieldValidator validator = new RequiredFieldValidator();
         REQVEmail = validator;
@@ -235,7 +244,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return validator;
     }
 
-    private RegularExpressionValidator BuildREGVEmail()
+    protected RegularExpressionValidator BuildREGVEmail()
     {
         RegularExpressionValidator validator = new RegularExpressionValidator();
         REGVEmail = validator;
@@ -251,7 +260,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return validator;
     }
 
-    private TextBox BuildTxtPass()
+    protected TextBox BuildTxtPass()
     {
         TextBox box = new TextBox();
         txtPass = box;
@@ -269,7 +278,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return box;
     }
 
-    private TextBox BuildTxtConPass()
+    protected TextBox BuildTxtConPass()
     {
         TextBox box = new TextBox();
         txtConPass = box;
@@ -287,7 +296,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return box;
     }
 
-    private RequiredFieldValidator BuildREQPass()
+    protected RequiredFieldValidator BuildREQPass()
     {
         RequiredFieldValidator validator = new RequiredFieldValidator();
         REQPass = validator;
@@ -301,7 +310,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return validator;
     }
 
-    private CustomValidator BuildCustomValidator1()
+    protected CustomValidator BuildCustomValidator1()
     {
         CustomValidator validator = new CustomValidator();
         CustomValidator1 = validator;
@@ -317,7 +326,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return validator;
     }
 
-    private RequiredFieldValidator BuildREQConPass()
+    protected RequiredFieldValidator BuildREQConPass()
     {
         RequiredFieldValidator validator = new RequiredFieldValidator();
         REQConPass = validator;
@@ -331,7 +340,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return validator;
     }
 
-    private CompareValidator BuildCOMPassword()
+    protected CompareValidator BuildCOMPassword()
     {
         CompareValidator validator = new CompareValidator();
         COMPassword = validator;
@@ -384,7 +393,7 @@ public partial class CandidateReg : System.Web.UI.Page
         container.Controls.Add(new LiteralControl("&nbsp;<br />\r\n                        "));
     }
 
-    private Microsoft.Web.UI.UpdatePanel BuildUpdatePanel10()
+    protected Microsoft.Web.UI.UpdatePanel BuildUpdatePanel10()
     {
         Microsoft.Web.UI.UpdatePanel panel = new Microsoft.Web.UI.UpdatePanel();
         UpdatePanel10 = panel;
@@ -394,7 +403,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return panel;
     }
 
-    private ImageButton BuildBtnRegister()
+    protected ImageButton BuildBtnRegister()
     {
         ImageButton button = new ImageButton();
         btnRegister = button;
@@ -407,7 +416,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return button;
     }
 
-    private ImageButton BuildBtnReset()
+    protected ImageButton BuildBtnReset()
     {
         ImageButton button = new ImageButton();
         btnReset = button;
@@ -421,7 +430,7 @@ public partial class CandidateReg : System.Web.UI.Page
         return button;
     }
 
-    private control_footer BuildFooter1()
+    protected control_footer BuildFooter1()
     {
         ASP.control_footer_ascx footer = new ASP.control_footer_ascx();
         Footer1 = footer;

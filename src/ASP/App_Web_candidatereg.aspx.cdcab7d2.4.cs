@@ -11,8 +11,7 @@ namespace ASP {
     using System.Data.SqlClient;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
+    public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control843() {

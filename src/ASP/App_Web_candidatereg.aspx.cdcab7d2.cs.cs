@@ -13,8 +13,7 @@ namespace ASP {
     using Microsoft.Web.UI;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
+    public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control953() {

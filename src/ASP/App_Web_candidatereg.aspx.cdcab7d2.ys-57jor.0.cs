@@ -13,11 +13,10 @@ namespace ASP {
     using Microsoft.Web.UI;
     using System.Web.Security;
     using System.Drawing;
-    using Microsoft.Web.UI.WebControls;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
+    public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

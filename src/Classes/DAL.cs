@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+using NORROZA;
+
+public class DAL
+{
+    /// <summary>
+    /// Header logo of a user type: its Age, URL and urltype, then its filename.
+    /// </summary>
+    public DataSet GetHeaderLogo(string logoType)
+    {
+        SqlConnection SqlCon = new SqlConnection(GlobalConnection.common());
+        DataSet Ds = new DataSet();
+
+        try
+        {
+            SqlCon.Open();
+            SqlDataAdapter Da = new SqlDataAdapter();
+
+            Da.SelectCommand = new SqlCommand("select Age,URL,urltype from HeaderLogo where LogoType=@LogoType", SqlCon);
+            Da.SelectCommand.Parameters.AddWithValue("@LogoType", logoType);
+            Da.Fill(Ds, "Logo");
+
+            Da.SelectCommand = new SqlCommand("select filename from HeaderLogo where LogoType=@LogoType", SqlCon);
+            Da.SelectCommand.Parameters.AddWithValue("@LogoType", logoType);
+            Da.Fill(Ds, "LogoFile");
+        }
+        finally
+        {
+            SqlCon.Close();
+        }
+        return Ds;
+    }
+
+    public DateTime GetDate()
+    {
+        return DateTime.Today;
+    }
+
+    public DateTime GetDateTime(object value)
+    {
+        return Convert.ToDateTime(value);
+    }
+
+    /// <summary>
+    /// The registered candidate with this email and password: CandID, FirstName, LastName.
+    /// </summary>
+    public DataSet CandidateDetails(string email, string password)
+    {
+        SqlConnection SqlCon = new SqlConnection(GlobalConnection.common());
+        DataSet Ds = new DataSet();
+
+        try
+        {
+            SqlCon.Open();
+            SqlCommand SqlCom = new SqlCommand("select M.ID AS CandID,M.FName AS FirstName,M.LName AS LastName from JobMaster M inner join JobLogin L on L.ID=M.ID where M.Email=@Email and L.Password=@Password", SqlCon);
+            SqlCom.Parameters.AddWithValue("@Email", email);
+            SqlCom.Parameters.AddWithValue("@Password", password);
+            SqlDataAdapter Da = new SqlDataAdapter();
+            Da.SelectCommand = SqlCom;
+            Da.Fill(Ds, "Candidate");
+        }
+        finally
+        {
+            SqlCon.Close();
+        }
+        return Ds;
+    }
+}
