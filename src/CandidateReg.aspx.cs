@@ -1913,7 +1913,7 @@ public partial class CandidateReg : System.Web.UI.Page
 
             mmSend.Body = s;
 
-            smtp = new SmtpClient("relay-hosting.secureserver.net", 25);
+            smtp = new SmtpClient();
             smtp.Send(mmSend);
             lblMsg.Visible = true;
             lblMsg.Text = "&nbsp;E-Mail Sent Successfully&nbsp;";

@@ -42,7 +42,9 @@ public partial class CandidateReg : System.Web.UI.Page
     protected Microsoft.Web.UI.ScriptManager ScriptManager1;
     protected Microsoft.Web.UI.UpdatePanel UpdatePanel1;
     protected Microsoft.Web.UI.UpdatePanel UpdatePanel11;
+    protected Microsoft.Web.UI.UpdatePanel UpdatePanel12;
     protected Microsoft.Web.UI.UpdatePanel UpdatePanel13;
+    protected Microsoft.Web.UI.UpdatePanel UpdatePanel14;
     protected Microsoft.Web.UI.UpdatePanel UpdatePanel2;
     protected Microsoft.Web.UI.UpdatePanel UpdatePanel3;
     protected Microsoft.Web.UI.UpdatePanel UpdatePanel4;
