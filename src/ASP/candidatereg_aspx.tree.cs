@@ -5,7 +5,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     
     
-    public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpHandler {
+    public partial class candidatereg_aspx : global::CandidateReg, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem @__BuildControl__control813() {
