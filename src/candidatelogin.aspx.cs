@@ -17,6 +17,11 @@ public partial class candidatelogin : System.Web.UI.Page
 
     }
 
+    protected void btnLogin_Click(object sender, EventArgs e)
+    {
+        RecordLoginWithIP();
+    }
+
     #region RUNNING QUERY
 
     public void getlogindetails()
