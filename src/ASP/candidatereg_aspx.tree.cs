@@ -309,6 +309,9 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(candidatereg_aspx @__ctrl) {
+            // Mono 6.8's RadioButton validates its group's posted value even when no radio of the group is
+            // ticked, so event validation would fail every postback made before both questions are answered.
+            @__ctrl.@EnableEventValidation = false;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
             @__parser.@AddParsedSubObject(this.@__BuildControl__control2());

@@ -22,6 +22,8 @@ public class FormPage
     {
         var handler = new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() };
         http = new HttpClient(handler);
+        // a browser's agent, so that the validators render for the client as they do in Chromium
+        http.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36");
         url = site.BaseUrl + path;
         Load(http.GetAsync(url).Result);
     }
@@ -93,6 +95,13 @@ public class FormPage
     {
         var fields = new Dictionary<string, string>(Fields) { [imageButton + ".x"] = "5", [imageButton + ".y"] = "5" };
         fields["__EVENTTARGET"] = "";
+        return Post(fields);
+    }
+
+    /// <summary>Submits the form with a plain submit button.</summary>
+    public FormPage Submit(string button)
+    {
+        var fields = new Dictionary<string, string>(Fields) { [button] = "x", ["__EVENTTARGET"] = "" };
         return Post(fields);
     }
 

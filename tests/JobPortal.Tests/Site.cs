@@ -34,6 +34,8 @@ public sealed class Site : IDisposable
             catch (AggregateException)
             {
             }
+            if (process.HasExited)
+                throw new InvalidOperationException("start.sh stopped: see .run/*.log");
             Thread.Sleep(1000);
         }
         throw new InvalidOperationException("the site did not start");
