@@ -148,7 +148,6 @@ namespace ASP {
             @__ctrl.@ApplyStyleSheetSkin(this.@Page);
             @__ctrl.@ID = "REQVIns";
             @__ctrl.@ControlToValidate = "ddlClgName";
-            @__ctrl.@InitialValue = "College Name";
             @__ctrl.@CssClass = "fieldname";
             @__ctrl.@ErrorMessage = "Select College Name";
             @__ctrl.@SetFocusOnError = true;

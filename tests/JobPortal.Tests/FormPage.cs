@@ -74,6 +74,9 @@ public class FormPage
 
     public bool Disabled(string id) => Element(id)?.Attributes["disabled"] != null;
 
+    /// <summary>Whether a control is on the page and not disabled.</summary>
+    public bool Enabled(string id) => Element(id) != null && !Disabled(id);
+
     /// <summary>Chooses an option by its text, as a user picks it from the list.</summary>
     public FormPage Choose(string name, string text)
     {

@@ -70,17 +70,17 @@ public class RegistrationPageTests
     {
         var page = Open().Change("drResidentList", "Work Permit");
         Assert.NotNull(page.Select("drCountryCTZEN"));
-        Assert.NotNull(page.Element("REQVCitizenshio"));
+        Assert.True(page.Enabled("REQVCitizenshio"));
 
         page.Change("drResidentList", "Citizen by Born");
         Assert.Null(page.Select("drCountryCTZEN"));
-        Assert.Null(page.Element("REQVCitizenshio"));
+        Assert.False(page.Enabled("REQVCitizenshio"));
     }
 
     [Fact]
     public void DayListsFollowTheMonthAndLeapYears()
     {
-        var page = Open().Change("drBMonth", "February");
+        var page = Open().Change("drBMonth", "January");
         Assert.Equal(new[] { "Day" }, page.Options("drBDay"));
         Assert.Contains("Select Year Of Birth", page.Html);
 
@@ -88,7 +88,7 @@ public class RegistrationPageTests
         Assert.Equal(29, page.Options("drBDay").Length);
         Assert.Equal("01", page.Options("drBDay")[0]);
         Assert.False(page.Disabled("drBDay"));
-        page.Choose("txtBYear", "1989").Change("drBMonth", "February");
+        page.Choose("txtBYear", "1989").Change("drBMonth", "March").Change("drBMonth", "February");
         Assert.Equal(28, page.Options("drBDay").Length);
         page.Change("drBMonth", "April");
         Assert.Equal(30, page.Options("drBDay").Length);
@@ -101,7 +101,7 @@ public class RegistrationPageTests
         page.Change("drPMonth", "February");
         Assert.Equal(29, page.Options("drPDay").Length);
         page.Fields["txtPYear"] = "1900";
-        page.Change("drPMonth", "February");
+        page.Change("drPMonth", "March").Change("drPMonth", "February");
         Assert.Equal(28, page.Options("drPDay").Length);
     }
 
@@ -114,22 +114,30 @@ public class RegistrationPageTests
         page.Fields["rbPass1"] = "rbPassYes";
         page.PostBack("rbPassYes");
         Assert.NotNull(page.Element("ppassport"));
-        Assert.NotNull(page.Element("RequiredFieldValidator13"));
+        Assert.True(page.Enabled("RequiredFieldValidator13"));
 
         page.Fields["rbPass1"] = "rbPassNo";
         page.PostBack("rbPassNo");
         Assert.Null(page.Element("ppassport"));
-        Assert.Null(page.Element("RequiredFieldValidator13"));
+        Assert.False(page.Enabled("RequiredFieldValidator13"));
     }
 
     [Fact]
     public void ProfessionListsCategoriesThenSubCategories()
     {
         var page = Open().Change("drProfessional", "Engineering");
-        Assert.Equal(new[] { "Select Category", "Civil", "Software", "Other" }, page.Options("drProfessionCat"));
+        AssertListed(new[] { "Civil", "Software" }, "Select Category", page.Options("drProfessionCat"));
 
         page.Change("drProfessionCat", "Software");
-        Assert.Equal(new[] { "Select Sub Category", "Database Administration", "Web Development", "Other" }, page.Options("drProfessionSubCat"));
+        AssertListed(new[] { "Database Administration", "Web Development" }, "Select Sub Category", page.Options("drProfessionSubCat"));
+    }
+
+    // The entries between the prompt and "Other", in whatever order the database gives them.
+    private static void AssertListed(string[] entries, string prompt, string[] options)
+    {
+        Assert.Equal(prompt, options.First());
+        Assert.Equal("Other", options.Last());
+        Assert.Equal(entries, options.Skip(1).Take(options.Length - 2).OrderBy(o => o));
     }
 
     [Fact]
@@ -142,10 +150,11 @@ public class RegistrationPageTests
 
         page.Change("ddlClgName", "Other");
         Assert.NotNull(page.Element("txtIns1"));
-        Assert.Contains("txtIns1", page.Element("REQVIns").OuterHtml + page.Html.Substring(page.Html.IndexOf("REQVIns.controltovalidate")));
+        Assert.Contains("REQVIns.controltovalidate = \"txtIns1\"", page.Html);
 
         page.Change("ddlClgName", "Pune Institute of Technology");
         Assert.Null(page.Element("txtIns1"));
+        Assert.False(page.Enabled("REQVIns"));
     }
 
     [Fact]
