@@ -779,7 +779,7 @@ public partial class CandidateReg : System.Web.UI.Page
         Session["expr"] = 0;
         rbPassYes.Checked = false;
         rbPassNo.Checked = false;
-        drGender.SelectedItem.Text = "Select";
+        drGender.SelectedIndex = 0;
         drBMonth.SelectedItem.Text = "Month";
 
         txtPrPin.Text = "";
@@ -1319,7 +1319,7 @@ public partial class CandidateReg : System.Web.UI.Page
                 param.Value = "";
             }
 
-            if (drExp.SelectedItem.Text == "Work Experience?" || drExp.SelectedItem.Text != "Experienced" || drExp.SelectedItem.Text != "Trainee")
+            if (drExp.SelectedItem.Text == "Work Experience?" || (drExp.SelectedItem.Text != "Experienced" && drExp.SelectedItem.Text != "Trainee"))
             {
                 param = SqlCom.Parameters.Add("@YearOfExp", SqlDbType.Int);
                 param.Direction = ParameterDirection.Input;

@@ -52,8 +52,8 @@ public class FormPage
                 else if (type != "image" && type != "submit")
                     Fields[name] = WebUtility.HtmlDecode(node.GetAttributeValue("value", ""));
             }
-            else if (node.Name == "textarea")
-                Fields[name] = WebUtility.HtmlDecode(node.InnerText);
+            else if (node.Name == "textarea") // a browser drops the newline that opens a text area
+                Fields[name] = System.Text.RegularExpressions.Regex.Replace(WebUtility.HtmlDecode(node.InnerText), "^\r?\n", "");
             else if (node.Name == "select" && node.Attributes["disabled"] == null)
             {
                 var option = node.Descendants("option").FirstOrDefault(o => o.Attributes["selected"] != null)
@@ -76,6 +76,14 @@ public class FormPage
 
     /// <summary>Whether a control is on the page and not disabled.</summary>
     public bool Enabled(string id) => Element(id) != null && !Disabled(id);
+
+    /// <summary>Ticks the check box whose label reads the given text.</summary>
+    public FormPage Tick(string text)
+    {
+        var label = Document.DocumentNode.Descendants("label").First(l => WebUtility.HtmlDecode(l.InnerText) == text);
+        Fields[Element(label.GetAttributeValue("for", "")).GetAttributeValue("name", "")] = "on";
+        return this;
+    }
 
     /// <summary>Chooses an option by its text, as a user picks it from the list.</summary>
     public FormPage Choose(string name, string text)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -200,5 +201,73 @@ public class RegistrationPageTests
         Assert.Equal("700016", page.Element("txtPePin").GetAttributeValue("value", ""));
         Assert.True(page.Disabled("txtPeAddress"));
         Assert.True(page.Disabled("txtPePin"));
+    }
+
+    [Fact]
+    public void RegisteringAnExperiencedCandidateWritesEveryRowAndMailsTheLogin()
+    {
+        var email = Candidate.NewEmail();
+        var page = Candidate.FillForm(site, email, experienced: true).Click("btnRegister");
+
+        Assert.Equal(System.Net.HttpStatusCode.Found, page.Response.StatusCode);
+        Assert.EndsWith("JobConformation.aspx", page.Response.Headers.Location.ToString());
+        var master = Site.Query("select ID, YearOfExp, LangKnown, Experience from JobMaster where Email=@e", ("@e", email));
+        var id = Assert.Single(master)[0];
+        var slno = Site.Query("select SLNO from JobLogin where ID=@id", ("@id", id)).Single()[0];
+        Assert.StartsWith("JS" + System.DateTime.Now.ToString("yy") + slno, id);
+        Assert.Equal("38", master[0][1]);
+        Assert.Contains("C#", master[0][2]);
+        Assert.Contains("JAVA", master[0][2]);
+        Assert.Single(Site.Query("select * from JobExperience where ID=@id", ("@id", id)));
+        Assert.Single(Site.Query("select * from JobQualification where ID=@id", ("@id", id)));
+        Assert.Equal("1", Site.Query("select ClgIdNo from JobEcampusReg where CanId=@id", ("@id", id)).Single()[0]);
+        var mail = Site.MailTo(email);
+        Assert.Contains(id, mail);
+        Assert.Contains(Candidate.Password, mail);
+    }
+
+    [Fact]
+    public void RegisteringAFresherWritesNoExperience()
+    {
+        var email = Candidate.Register(site, experienced: false);
+
+        var id = Assert.Single(Site.Query("select ID, YearOfExp from JobMaster where Email=@e", ("@e", email)))[0];
+        Assert.Single(Site.Query("select * from JobLogin where ID=@id", ("@id", id)));
+        Assert.Single(Site.Query("select * from JobQualification where ID=@id", ("@id", id)));
+        Assert.Empty(Site.Query("select * from JobExperience where ID=@id", ("@id", id)));
+    }
+
+    [Fact]
+    public void RegisteringTheSameEmailAgainIsRefused()
+    {
+        var email = Candidate.Register(site);
+        var logins = Site.Query("select count(*) from JobLogin").Single()[0];
+
+        var page = Candidate.FillForm(site, email, experienced: false).Click("btnRegister");
+
+        Assert.Contains("This EmailID already exists.Please Enter another", page.Html);
+        Assert.Single(Site.Query("select * from JobMaster where Email=@e", ("@e", email)));
+        Assert.Equal(logins, Site.Query("select count(*) from JobLogin").Single()[0]);
+    }
+
+    [Fact]
+    public void ResetClearsTheForm()
+    {
+        var page = Candidate.FillForm(site, Candidate.NewEmail(), experienced: true);
+        page.Fields["rbPass1"] = "rbPassYes";
+        page.PostBack("rbPassYes").Click("btnReset");
+
+        // Mono indents a multi-line box's opening line, so a cleared one holds white space alone
+        foreach (var box in new[] { "txtFName", "txtLName", "txtPrAddress", "txtPrPin", "txtQYear1", "txtEmail", "txtMobile", "txtCompany1" })
+            Assert.True(string.IsNullOrWhiteSpace(page.Fields.GetValueOrDefault(box)), box);
+        foreach (var list in new[] { "drGender", "txtBYear", "drBMonth", "drCountryLiveIn", "drCountryCTZEN1", "drQualification", "drProfessional", "drExp" })
+            Assert.Equal(page.Options(list)[0], page.Select(list).Descendants("option").Single(o => o.Attributes["selected"] != null).InnerText);
+        Assert.Contains("Female", page.Options("drGender"));
+        foreach (var list in new[] { "drState", "drDistrict", "drCity" })
+            Assert.Single(page.Options(list));
+        Assert.Null(page.Element("ppassport"));
+        Assert.Null(page.Element("lstSkill"));
+        Assert.False(page.Fields.ContainsKey("rbPass"));
+        Assert.False(page.Fields.ContainsKey("rbPass1"));
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using Microsoft.Data.Sqlite;
@@ -41,7 +42,16 @@ public sealed class Site : IDisposable
         throw new InvalidOperationException("the site did not start");
     }
 
-    public static string MailLog => File.ReadAllText(Path.Combine(Root, ".run", "mail.log"));
+    /// <summary>The body of the last mail the SMTP sink took for this address.</summary>
+    public static string MailTo(string address)
+    {
+        // the sink prints each line of a message as a bytes literal: b'...'
+        var messages = File.ReadAllText(Path.Combine(Root, ".run", "mail.log")).Split("---------- MESSAGE FOLLOWS ----------");
+        var lines = messages.Last(m => m.Contains("b'To: " + address + "'")).Split('\n')
+            .Where(l => l.StartsWith("b'")).Select(l => l.Substring(2, l.Length - 3)).ToList();
+        var body = string.Concat(lines.Skip(lines.IndexOf("") + 1));
+        return lines.Contains("Content-Transfer-Encoding: base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(body)) : body;
+    }
 
     /// <summary>The rows a query finds in the site's database, each as its columns' text.</summary>
     public static string[][] Query(string sql, params (string, object)[] parameters)
