@@ -153,9 +153,30 @@ namespace System.Data.SqlClient
             }
             foreach (SqlParameter parameter in Parameters)
             {
-                command.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.Value ?? DBNull.Value));
+                command.Parameters.Add(new SqliteParameter(parameter.ParameterName, ValueOf(parameter)));
             }
             return command;
+        }
+
+        // As SQL Server's client does, a value goes to the database as its parameter's declared type.
+        private static object ValueOf(SqlParameter parameter)
+        {
+            if (parameter.Value == null)
+            {
+                return DBNull.Value;
+            }
+            if (parameter.SqlDbType != SqlDbType.Int || parameter.Value is int)
+            {
+                return parameter.Value;
+            }
+            try
+            {
+                return Convert.ToInt32(parameter.Value);
+            }
+            catch (FormatException ex)
+            {
+                throw new InvalidCastException("Failed to convert parameter value from a " + parameter.Value.GetType().Name + " to a Int32.", ex);
+            }
         }
 
         public int ExecuteNonQuery()

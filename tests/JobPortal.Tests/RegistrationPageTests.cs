@@ -270,4 +270,18 @@ public class RegistrationPageTests
         Assert.False(page.Fields.ContainsKey("rbPass"));
         Assert.False(page.Fields.ContainsKey("rbPass1"));
     }
+
+    [Fact]
+    public void APinThatIsNoNumberRegistersNobody()
+    {
+        var email = Candidate.NewEmail();
+        var page = Candidate.FillForm(site, email, experienced: true);
+        page.Fields["txtPrPin"] = "70OO16";
+
+        page.Click("btnRegister");
+
+        Assert.Equal(System.Net.HttpStatusCode.OK, page.Response.StatusCode);
+        Assert.NotNull(page.Element("lblMsg"));
+        Assert.Empty(Site.Query("select * from JobMaster where Email=@e", ("@e", email)));
+    }
 }
