@@ -87,21 +87,6 @@ namespace System.Data.SqlClient
 
     public class SqlParameterCollection : Collections.ObjectModel.Collection<SqlParameter>
     {
-        public SqlParameter this[string parameterName]
-        {
-            get
-            {
-                foreach (SqlParameter parameter in this)
-                {
-                    if (parameter.ParameterName == parameterName)
-                    {
-                        return parameter;
-                    }
-                }
-                throw new IndexOutOfRangeException(parameterName);
-            }
-        }
-
         public SqlParameter Add(string parameterName, SqlDbType sqlDbType)
         {
             return Add(parameterName, sqlDbType, 0);
@@ -137,12 +122,10 @@ namespace System.Data.SqlClient
             this.commandText = commandText;
             this.connection = connection;
             Parameters = new SqlParameterCollection();
-            CommandType = CommandType.Text;
         }
 
         public SqlParameterCollection Parameters { get; private set; }
         public SqlTransaction Transaction { get; set; }
-        public CommandType CommandType { get; set; }
 
         internal SqliteCommand CreateSqliteCommand()
         {
