@@ -8,34 +8,6 @@ namespace ASP {
     public partial class candidatereg_aspx : global::CandidateReg, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.ListItem @__BuildControl__control813() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.@Value = "0";
-            @__ctrl.@Text = "Select District";
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control812(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            @__ctrl.@Add(this.@__BuildControl__control813());
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.ListItem @__BuildControl__control815() {
-            System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.@Value = "0";
-            @__ctrl.@Text = "Select City";
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control814(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            @__ctrl.@Add(this.@__BuildControl__control815());
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList @__BuildControldrState1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -65,7 +37,7 @@ namespace ASP {
             @__ctrl.@DataTextField = "Dist_nm";
             @__ctrl.@DataValueField = "Dist_nm";
             @__ctrl.@Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
-            this.@__BuildControl__control812(@__ctrl.@Items);
+            this.@__BuildControl__control321(@__ctrl.@Items);
             return @__ctrl;
         }
         
@@ -81,7 +53,7 @@ namespace ASP {
             @__ctrl.@DataTextField = "City_nm";
             @__ctrl.@DataValueField = "City_nm";
             @__ctrl.@Width = new System.Web.UI.WebControls.Unit(135, System.Web.UI.WebControls.UnitType.Pixel);
-            this.@__BuildControl__control814(@__ctrl.@Items);
+            this.@__BuildControl__control323(@__ctrl.@Items);
             return @__ctrl;
         }
         
