@@ -241,7 +241,7 @@ namespace ASP {
             this.@__BuildRow(@__parser, "Present Address", this.@__BuildControltxtPrAddress(), this.@__BuildControlREQVPreAddr());
             this.@__BuildRow(@__parser, "Pin", this.@__BuildControltxtPrPin(), this.@__BuildControlREQVPrPin(), this.@__BuildControlRegularExpressionValidator4());
             this.@__BuildRow(@__parser, "Permanent Address", this.@__BuildControlCheckBox1());
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td></td>\r\n                    <td align=\"left\"><table><tr><td align=\"left\">"));
+            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td></td>\r\n                    <td align=\"left\">"));
             @__parser.@AddParsedSubObject(this.@__BuildControlUpdatePanel2());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                </tr>"));
             this.@__BuildRow(@__parser, "Gender", this.@__BuildControldrGender(), this.@__BuildControlRequiredFieldValidator1());
@@ -289,6 +289,12 @@ namespace ASP {
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<body>\r\n    "));
             @__parser.@AddParsedSubObject(this.@__BuildControlform1());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        // Mono writes a multi-line TextBox's text after a newline and the writer's indentation, which the
+        // browser posts back as part of the text: the page writes no indentation, as the 3.5 rendering does.
+        protected override System.Web.UI.HtmlTextWriter @CreateHtmlTextWriter(System.IO.TextWriter tw) {
+            return new System.Web.UI.HtmlTextWriter(tw, string.Empty);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace JobPortal.Tests;
@@ -189,7 +191,7 @@ public class RegistrationPageTests
     }
 
     [Fact]
-    public void SameAddressCopiesThePresentAddress()
+    public async Task SameAddressCopiesThePresentAddress()
     {
         var page = Open();
         page.Fields["txtPrAddress"] = "12 Park Street";
@@ -201,6 +203,10 @@ public class RegistrationPageTests
         Assert.Equal("700016", page.Element("txtPePin").GetAttributeValue("value", ""));
         Assert.True(page.Disabled("txtPeAddress"));
         Assert.True(page.Disabled("txtPePin"));
+        // the panel closes only the cells it opened: a browser moves what follows a stray </td> out of the panel
+        var panel = Regex.Match(await page.Response.Content.ReadAsStringAsync(), "<div id=\"UpdatePanel2\">(.*?)</div>", RegexOptions.Singleline).Groups[1].Value;
+        foreach (var tag in new[] { "table", "tr", "td" })
+            Assert.Equal(Regex.Matches(panel, "<" + tag + "[ >]").Count, Regex.Matches(panel, "</" + tag + ">").Count);
     }
 
     [Fact]
@@ -211,11 +217,12 @@ public class RegistrationPageTests
 
         Assert.Equal(System.Net.HttpStatusCode.Found, page.Response.StatusCode);
         Assert.EndsWith("JobConformation.aspx", page.Response.Headers.Location.ToString());
-        var master = Site.Query("select ID, YearOfExp, LangKnown, Experience from JobMaster where Email=@e", ("@e", email));
+        var master = Site.Query("select ID, YearOfExp, LangKnown, Experience, PermanentAddr from JobMaster where Email=@e", ("@e", email));
         var id = Assert.Single(master)[0];
         var slno = Site.Query("select SLNO from JobLogin where ID=@id", ("@id", id)).Single()[0];
         Assert.StartsWith("JS" + System.DateTime.Now.ToString("yy") + slno, id);
         Assert.Equal("38", master[0][1]);
+        Assert.Equal("4 Lake Road", master[0][4]);
         Assert.Contains("C#", master[0][2]);
         Assert.Contains("JAVA", master[0][2]);
         Assert.Single(Site.Query("select * from JobExperience where ID=@id", ("@id", id)));
@@ -257,9 +264,8 @@ public class RegistrationPageTests
         page.Fields["rbPass1"] = "rbPassYes";
         page.PostBack("rbPassYes").Click("btnReset");
 
-        // Mono indents a multi-line box's opening line, so a cleared one holds white space alone
         foreach (var box in new[] { "txtFName", "txtLName", "txtPrAddress", "txtPrPin", "txtQYear1", "txtEmail", "txtMobile", "txtCompany1" })
-            Assert.True(string.IsNullOrWhiteSpace(page.Fields.GetValueOrDefault(box)), box);
+            Assert.True(string.IsNullOrEmpty(page.Fields.GetValueOrDefault(box)), box);
         foreach (var list in new[] { "drGender", "txtBYear", "drBMonth", "drCountryLiveIn", "drCountryCTZEN1", "drQualification", "drProfessional", "drExp" })
             Assert.Equal(page.Options(list)[0], page.Select(list).Descendants("option").Single(o => o.Attributes["selected"] != null).InnerText);
         Assert.Contains("Female", page.Options("drGender"));
