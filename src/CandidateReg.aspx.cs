@@ -570,9 +570,9 @@ public partial class CandidateReg : System.Web.UI.Page
 
             SqlCon.Close();
             SqlCon.Dispose();
-            SqlCom.Dispose();
-            DaQual.Dispose();
-            DsQual.Dispose();
+            SqlCom?.Dispose();
+            DaQual?.Dispose();
+            DsQual?.Dispose();
         }
 
 
@@ -769,7 +769,7 @@ public partial class CandidateReg : System.Web.UI.Page
             drDistrict1.Items.Insert(0, new ListItem("Select District", " "));
         }
 
-        if (drCity.Items.Count > 0)
+        if (drCity1.Items.Count > 0)
         {
             drCity1.Items.Clear();
             drCity1.Items.Insert(0, new ListItem("Select City", " "));
@@ -952,8 +952,10 @@ public partial class CandidateReg : System.Web.UI.Page
         {
             ID = FnID();
             ViewState["ID"] = ID;
-            FnLogin();
-            fnsaveRegInfo();
+            if (FnLogin())
+            {
+                fnsaveRegInfo();
+            }
         }
         else
         {
@@ -1057,7 +1059,7 @@ public partial class CandidateReg : System.Web.UI.Page
     /// <summary>
     /// Adding Login ID & Pwd
     /// </summary>
-    private void FnLogin()
+    private bool FnLogin()
     {
         string Comm = GlobalConnection.common();
         SqlCommand SqlCom = null;
@@ -1075,7 +1077,7 @@ public partial class CandidateReg : System.Web.UI.Page
 
             param = SqlCom.Parameters.Add("@Password", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
-            param.Value = txtConPass.Text;
+            param.Value = Algo.HashPassword(txtConPass.Text);
 
             param = SqlCom.Parameters.Add("@Activated", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
@@ -1094,7 +1096,7 @@ public partial class CandidateReg : System.Web.UI.Page
             param.Value = 0;
 
             SqlCom.ExecuteNonQuery();
-
+            return true;
 
         }
 
@@ -1103,6 +1105,28 @@ public partial class CandidateReg : System.Web.UI.Page
             lblMsg.Visible = true;
             lblMsg.Text = "Sorry, You have already Registered with System Solutions.LogInERROR:" + ex.ToString();
             lblMsg.Visible = true;
+            return false;
+        }
+        finally
+        {
+            SqlCon.Close();
+        }
+    }
+
+    /// <summary>
+    /// Removing the Login ID of a registration that was not saved
+    /// </summary>
+    private void FnLoginDelete()
+    {
+        string Comm = GlobalConnection.common();
+        SqlConnection SqlCon = new SqlConnection(Comm);
+        SqlCon.Open();
+
+        try
+        {
+            SqlCommand SqlCom = new SqlCommand("delete from JobLogin where ID=@ID", SqlCon);
+            SqlCom.Parameters.AddWithValue("@ID", ViewState["ID"].ToString());
+            SqlCom.ExecuteNonQuery();
         }
         finally
         {
@@ -1213,11 +1237,11 @@ public partial class CandidateReg : System.Web.UI.Page
 
             param = SqlCom.Parameters.Add("@PresentAddr", SqlDbType.VarChar, 1000);
             param.Direction = ParameterDirection.Input;
-            param.Value = txtPrAddress.Text.Replace("'", "''");
+            param.Value = txtPrAddress.Text;
 
             param = SqlCom.Parameters.Add("@PermanentAddr", SqlDbType.VarChar, 1000);
             param.Direction = ParameterDirection.Input;
-            param.Value = txtPeAddress.Text.Replace("'", "''");
+            param.Value = txtPeAddress.Text;
 
             param = SqlCom.Parameters.Add("@PIN1", SqlDbType.Int);
             param.Direction = ParameterDirection.Input;
@@ -1353,7 +1377,7 @@ public partial class CandidateReg : System.Web.UI.Page
             param.Direction = ParameterDirection.Input;
             param.Value = drProfessionSubCat.SelectedItem.Text;
 
-            string hq = "";
+            string hq = txtHQ.Text;
             if (drQualification.SelectedItem.Text != "Other")
             {
                 hq = drQualification.SelectedItem.Text;
@@ -1372,6 +1396,7 @@ public partial class CandidateReg : System.Web.UI.Page
 
             if (rbComputerYes.Checked)
             {
+                param.Value = "";
                 for (int i = 0; i < lstSkill.Items.Count; i++)
                 {
                     if (lstSkill.Items[i].Selected)
@@ -1499,14 +1524,23 @@ public partial class CandidateReg : System.Web.UI.Page
         catch (System.Web.HttpException)
         {
         }
-        catch (System.Data.SqlClient.SqlException)
+        catch (System.Threading.ThreadAbortException)
+        {
+            // the redirect of a saved registration ends the request
+        }
+        catch (System.Data.SqlClient.SqlException ex)
         {
             myTrans.Rollback();
+            FnLoginDelete();
             lblMsg.Visible = true;
+            lblMsg.Text = ex.Message;
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            myTrans.Rollback();
+            FnLoginDelete();
             lblMsg.Visible = true;
+            lblMsg.Text = ex.Message;
         }
         finally
         {
@@ -1859,9 +1893,9 @@ public partial class CandidateReg : System.Web.UI.Page
             s = s + "<table align=\"justify\"><tr><td align=\"justify\"><b><br><br><h3><font color=\"Red\">Congratulations!!!! for registering at nornetec.example</font></h3></b><br><font color=\"Navy\">Dear candidates,<br>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;Now you are a registered user of Online Job. It is a part of world’s largest web<br>application nornetec.example. Now you can search & apply for jobs.<br><br>1) We are introducing dynamic online examination system first time in India.<br>2) We are communicating more than five thousand companies.<br>";
             s = s + "3) Huge number of recruitment opportunity for fresher and experience candidates.<br>4)Round the year recruitment through online examination.<br>5)You can appear for online exam from any part of the world<br>6)Free model online examination for registered candidates.</font><br><br></td></tr></table>";
 
-            string str1 = s + "<table align=\"center\"><tr><td><b>User ID:</b>" + ViewState["ID"].ToString() + "&nbsp;,&nbsp;<b>Password:</b>" + txtPass.Text + "</td></tr></table>";
+            string str1 = s + "<table align=\"center\"><tr><td><b>User ID:</b>" + ViewState["ID"].ToString() + "</td></tr></table>";
 
-            s = str1 + "<table align=\"center\" width=\"100%\"><tr><td><a href='http://www.nornetec.example/Job/DirectLogin.aspx?valid=" + ViewState["ID"].ToString() + "&status=" + txtPass.Text + "&gui=1'><h5><b><marquee direction=\"alternative\"><font color=\"Blue\">Login To Update Profile</font></marquee><b></h5></a></td></tr></table>";
+            s = str1 + "<table align=\"center\" width=\"100%\"><tr><td><a href='http://www.nornetec.example/Job/candidatelogin.aspx'><h5><b><marquee direction=\"alternative\"><font color=\"Blue\">Login To Update Profile</font></marquee><b></h5></a></td></tr></table>";
 
             s = s + "<table align=\"center\"><tr><td valign=\"top\"><u><font color=\"Navy\"><b>Contact Us:</b></font></u></td></tr></table>";
 

@@ -88,6 +88,7 @@ public partial class control_header : System.Web.UI.UserControl
         Session["CandID"] = null;
         Session["CandResumeuser"] = null;
         Session["CandResumeEmail"] = null;
+        Session["CandUser"] = null;
 
         Session["Candidate"] = null;
         Session["isTrainee"] = null;

@@ -141,12 +141,13 @@ namespace System.Data.SqlClient
             return command;
         }
 
-        // As SQL Server's client does, a value goes to the database as its parameter's declared type.
+        // As SQL Server's client does, a value goes to the database as its parameter's declared type,
+        // and a parameter whose Value is null (not DBNull) counts as not supplied.
         private static object ValueOf(SqlParameter parameter)
         {
             if (parameter.Value == null)
             {
-                return DBNull.Value;
+                throw new SqlException("The parameterized query expects the parameter '" + parameter.ParameterName + "', which was not supplied.", null);
             }
             if (parameter.SqlDbType != SqlDbType.Int || parameter.Value is int)
             {

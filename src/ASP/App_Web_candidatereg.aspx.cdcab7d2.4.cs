@@ -464,7 +464,7 @@ namespace ASP {
             #line hidden
             
             #line 271 "/Apply_Online/candidatereg.aspx"
-            @__ctrl.ValidationExpression = "\\d{4,}";
+            @__ctrl.ValidationExpression = "\\d{4}";
             
             #line default
             #line hidden

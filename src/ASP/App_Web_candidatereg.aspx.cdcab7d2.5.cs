@@ -632,7 +632,7 @@ namespace ASP {
 
             
             #line 191 "\candidatereg.aspx"
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "0";
             
             #line default
             #line hidden
@@ -968,7 +968,7 @@ namespace ASP {
 
             
             #line 207 "\candidatereg.aspx"
-            @__ctrl.Value = "14";
+            @__ctrl.Value = "16";
             
             #line default
             #line hidden
@@ -989,7 +989,7 @@ namespace ASP {
 
             
             #line 208 "\candidatereg.aspx"
-            @__ctrl.Value = "15";
+            @__ctrl.Value = "17";
             
             #line default
             #line hidden
@@ -1010,7 +1010,7 @@ namespace ASP {
 
             
             #line 209 "\candidatereg.aspx"
-            @__ctrl.Value = "14";
+            @__ctrl.Value = "18";
             
             #line default
             #line hidden
@@ -1031,7 +1031,7 @@ namespace ASP {
 
             
             #line 210 "\candidatereg.aspx"
-            @__ctrl.Value = "15";
+            @__ctrl.Value = "19";
             
             #line default
             #line hidden
@@ -1045,14 +1045,14 @@ namespace ASP {
 
             
             #line 211 "\candidatereg.aspx"
-            @__ctrl.Text = "19";
+            @__ctrl.Text = "20";
             
             #line default
             #line hidden
 
             
             #line 211 "\candidatereg.aspx"
-            @__ctrl.Value = "15";
+            @__ctrl.Value = "20";
             
             #line default
             #line hidden
@@ -1329,7 +1329,7 @@ namespace ASP {
 
             
             #line 219 "\candidatereg.aspx"
-            @__ctrl.Value = "1";
+            @__ctrl.Value = "0";
             
             #line default
             #line hidden

@@ -793,7 +793,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control644() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            @__ctrl.Text = "Fiji.";
+            @__ctrl.Text = "Fiji";
             return @__ctrl;
         }
         

@@ -78,7 +78,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             @__ctrl.ErrorMessage = "Year Not In Correct Format";
             @__ctrl.SetFocusOnError = true;
-            @__ctrl.ValidationExpression = "\\d{4,}";
+            @__ctrl.ValidationExpression = "\\d{4}";
             @__ctrl.Visible = false;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(148D, System.Web.UI.WebControls.UnitType.Pixel);
             return @__ctrl;

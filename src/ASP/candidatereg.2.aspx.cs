@@ -1769,8 +1769,7 @@ public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpH
     }
     
     /// <summary>
-    /// Value falls back to Text character for character, so the posted value is exactly "Fiji." as
-    /// written, trailing period included.
+    /// Value falls back to Text character for character, so the posted value is exactly "Fiji".
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.ListItem __BuildControl__control153() {
@@ -1783,7 +1782,7 @@ public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpH
         #line hidden
         
         #line 197 "C:\inetpub\wwwroot\Solrirex\candidatereg.aspx"
-        @__ctrl.Text = "Fiji.";
+        @__ctrl.Text = "Fiji";
         
         #line default
         #line hidden

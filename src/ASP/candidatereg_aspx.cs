@@ -278,7 +278,7 @@ namespace ASP
 
         private ListItem __BuildControl__control403() { return CreateCountryItem("Falkland Islands"); }
         private ListItem __BuildControl__control404() { return CreateCountryItem("Faroe Islands"); }
-        private ListItem __BuildControl__control405() { return CreateCountryItem("Fiji."); }
+        private ListItem __BuildControl__control405() { return CreateCountryItem("Fiji"); }
         private ListItem __BuildControl__control406() { return CreateCountryItem("Finland"); }
         private ListItem __BuildControl__control407() { return CreateCountryItem("France"); }
         private ListItem __BuildControl__control408() { return CreateCountryItem("French Guiana"); }

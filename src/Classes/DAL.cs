@@ -20,11 +20,11 @@ public class DAL
             SqlDataAdapter Da = new SqlDataAdapter();
 
             Da.SelectCommand = new SqlCommand("select Age,URL,urltype from HeaderLogo where LogoType=@LogoType", SqlCon);
-            Da.SelectCommand.Parameters.AddWithValue("@LogoType", logoType);
+            Da.SelectCommand.Parameters.AddWithValue("@LogoType", (object)logoType ?? DBNull.Value);
             Da.Fill(Ds, "Logo");
 
             Da.SelectCommand = new SqlCommand("select filename from HeaderLogo where LogoType=@LogoType", SqlCon);
-            Da.SelectCommand.Parameters.AddWithValue("@LogoType", logoType);
+            Da.SelectCommand.Parameters.AddWithValue("@LogoType", (object)logoType ?? DBNull.Value);
             Da.Fill(Ds, "LogoFile");
         }
         finally
@@ -55,12 +55,22 @@ public class DAL
         try
         {
             SqlCon.Open();
-            SqlCommand SqlCom = new SqlCommand("select M.ID AS CandID,M.FName AS FirstName,M.LName AS LastName from JobMaster M inner join JobLogin L on L.ID=M.ID where M.Email=@Email and L.Password=@Password", SqlCon);
+            SqlCommand SqlCom = new SqlCommand("select M.ID AS CandID,M.FName AS FirstName,M.LName AS LastName,L.Password from JobMaster M inner join JobLogin L on L.ID=M.ID where M.Email=@Email", SqlCon);
             SqlCom.Parameters.AddWithValue("@Email", email);
-            SqlCom.Parameters.AddWithValue("@Password", password);
             SqlDataAdapter Da = new SqlDataAdapter();
             Da.SelectCommand = SqlCom;
             Da.Fill(Ds, "Candidate");
+
+            // JobLogin keeps a salted hash (Algo): a row stays when the password matches it
+            foreach (DataRow row in Ds.Tables[0].Select())
+            {
+                if (!Algo.VerifyPassword(password, row["Password"].ToString()))
+                {
+                    row.Delete();
+                }
+            }
+            Ds.AcceptChanges();
+            Ds.Tables[0].Columns.Remove("Password");
         }
         finally
         {

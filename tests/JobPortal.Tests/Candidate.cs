@@ -33,7 +33,7 @@ public static class Candidate
         page.Change("drProfessional", "Engineering").Change("drProfessionCat", "Software").Choose("drProfessionSubCat", "Web Development");
         if (experienced)
         {
-            page.Change("drExp", "Experienced").Choose("drExperience", "3").Choose("drExperience1", "2");
+            page.Change("drExp", "Experienced").Choose("drExperience", "17").Choose("drExperience1", "1");
             page.Fields["txtCompany1"] = "Acme Software";
             page.Fields["txtFieldOfWork1"] = "Web";
             page.Fields["txtSalary1"] = "40000";

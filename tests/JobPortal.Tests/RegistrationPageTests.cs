@@ -164,6 +164,9 @@ public class RegistrationPageTests
     public void WorkExperienceEnablesTheExperienceFields()
     {
         var page = Open().Change("drExp", "Experienced");
+        Assert.Equal(new[] { "Select Year(s)" }.Concat(Enumerable.Range(0, 21).Select(n => n.ToString())), page.Options("drExperience"));
+        foreach (var list in new[] { "drExperience", "drExperience1" })
+            Assert.All(page.Select(list).Descendants("option").Skip(1), o => Assert.Equal(o.InnerText, o.GetAttributeValue("value", "")));
         Assert.False(page.Disabled("drExperience"));
         Assert.False(page.Disabled("drExperience1"));
         Assert.NotNull(page.Element("tblExpInfo"));
@@ -219,9 +222,11 @@ public class RegistrationPageTests
         Assert.EndsWith("JobConformation.aspx", page.Response.Headers.Location.ToString());
         var master = Site.Query("select ID, YearOfExp, LangKnown, Experience, PermanentAddr from JobMaster where Email=@e", ("@e", email));
         var id = Assert.Single(master)[0];
-        var slno = Site.Query("select SLNO from JobLogin where ID=@id", ("@id", id)).Single()[0];
+        var login = Site.Query("select SLNO, Password from JobLogin where ID=@id", ("@id", id)).Single();
+        var slno = login[0];
+        Assert.NotEqual(Candidate.Password, login[1]);
         Assert.StartsWith("JS" + System.DateTime.Now.ToString("yy") + slno, id);
-        Assert.Equal("38", master[0][1]);
+        Assert.Equal("205", master[0][1]);
         Assert.Equal("4 Lake Road", master[0][4]);
         Assert.Contains("C#", master[0][2]);
         Assert.Contains("JAVA", master[0][2]);
@@ -230,15 +235,23 @@ public class RegistrationPageTests
         Assert.Equal("1", Site.Query("select ClgIdNo from JobEcampusReg where CanId=@id", ("@id", id)).Single()[0]);
         var mail = Site.MailTo(email);
         Assert.Contains(id, mail);
-        Assert.Contains(Candidate.Password, mail);
+        Assert.DoesNotContain(Candidate.Password, mail);
     }
 
     [Fact]
     public void RegisteringAFresherWritesNoExperience()
     {
-        var email = Candidate.Register(site, experienced: false);
+        var email = Candidate.NewEmail();
+        var page = Candidate.FillForm(site, email, experienced: false);
+        foreach (var skill in page.Fields.Keys.Where(k => k.StartsWith("lstSkill")).ToList())
+            page.Fields.Remove(skill);
+        page.Change("drQualification", "Other").Fields["txtHQ"] = "M.Phil";
+        page.Click("btnRegister");
 
-        var id = Assert.Single(Site.Query("select ID, YearOfExp from JobMaster where Email=@e", ("@e", email)))[0];
+        var master = Assert.Single(Site.Query("select ID, HQual, LangKnown from JobMaster where Email=@e", ("@e", email)));
+        var id = master[0];
+        Assert.Equal("M.Phil", master[1]);
+        Assert.Equal("", master[2]);
         Assert.Single(Site.Query("select * from JobLogin where ID=@id", ("@id", id)));
         Assert.Single(Site.Query("select * from JobQualification where ID=@id", ("@id", id)));
         Assert.Empty(Site.Query("select * from JobExperience where ID=@id", ("@id", id)));
@@ -283,11 +296,13 @@ public class RegistrationPageTests
         var email = Candidate.NewEmail();
         var page = Candidate.FillForm(site, email, experienced: true);
         page.Fields["txtPrPin"] = "70OO16";
+        var logins = Site.Query("select count(*) from JobLogin").Single()[0];
 
         page.Click("btnRegister");
 
         Assert.Equal(System.Net.HttpStatusCode.OK, page.Response.StatusCode);
-        Assert.NotNull(page.Element("lblMsg"));
+        Assert.NotEmpty(page.Element("lblMsg").InnerText.Trim());
         Assert.Empty(Site.Query("select * from JobMaster where Email=@e", ("@e", email)));
+        Assert.Equal(logins, Site.Query("select count(*) from JobLogin").Single()[0]);
     }
 }
