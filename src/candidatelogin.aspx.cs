@@ -42,7 +42,7 @@ public partial class candidatelogin : System.Web.UI.Page
     #endregion
 
 
-    #region LOGIN SESSION BOLCK FOR CORPORATE + CORPORATE RECRUITER
+    #region LOGIN SESSION BLOCK FOR CANDIDATE
 
     #region NORMAL LOGIN
 

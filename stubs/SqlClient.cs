@@ -141,7 +141,7 @@ namespace System.Data.SqlClient
             return command;
         }
 
-        // As SQL Server's client does, a value goes to the database as its parameter's declared type,
+        // As SQL Server's client does, a value of a parameter declared Int goes to the database as an Int,
         // and a parameter whose Value is null (not DBNull) counts as not supplied.
         private static object ValueOf(SqlParameter parameter)
         {

@@ -202,18 +202,18 @@ namespace ASP {
         }
         
         // One form row: a label cell, then the field cell the given controls fill.
-        private void @__BuildRow(System.Web.UI.IParserAccessor @__parser, string label, params System.Web.UI.Control[] fields) {
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td class=\"fieldname\" valign=\"top\">" + label + "</td>\r\n                    <td align=\"left\">"));
+        private void BuildFormRow(System.Web.UI.IParserAccessor parser, string label, params System.Web.UI.Control[] fields) {
+            parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td class=\"fieldname\" valign=\"top\">" + label + "</td>\r\n                    <td align=\"left\">"));
             foreach (System.Web.UI.Control field in fields) {
-                @__parser.@AddParsedSubObject(field);
-                @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+                parser.AddParsedSubObject(field);
+                parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
             }
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                </tr>"));
+            parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                </tr>"));
         }
         
         // A row that spans both columns, for a heading.
-        private void @__BuildHeading(System.Web.UI.IParserAccessor @__parser, string heading) {
-            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td colspan=\"2\" class=\"td_grey_bold\"><b>" + heading + "</b></td>\r\n                </tr>"));
+        private void BuildHeadingRow(System.Web.UI.IParserAccessor parser, string heading) {
+            parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td colspan=\"2\" class=\"td_grey_bold\"><b>" + heading + "</b></td>\r\n                </tr>"));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -233,45 +233,45 @@ namespace ASP {
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             @__parser.@AddParsedSubObject(this.@__BuildControllblMsg());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            </tr>\r\n        </table>\r\n        <table align=\"center\" width=\"760\" cellpadding=\"2\">"));
-            this.@__BuildHeading(@__parser, "Personal Details");
-            this.@__BuildRow(@__parser, "First Name", this.@__BuildControltxtFName(), this.@__BuildControlREQVFName());
-            this.@__BuildRow(@__parser, "Middle Name", this.@__BuildControltxtMName());
-            this.@__BuildRow(@__parser, "Last Name", this.@__BuildControltxtLName(), this.@__BuildControlREQVLName());
-            this.@__BuildRow(@__parser, "Date of Birth", this.@__BuildControlUpdatePanel1());
-            this.@__BuildRow(@__parser, "Present Address", this.@__BuildControltxtPrAddress(), this.@__BuildControlREQVPreAddr());
-            this.@__BuildRow(@__parser, "Pin", this.@__BuildControltxtPrPin(), this.@__BuildControlREQVPrPin(), this.@__BuildControlRegularExpressionValidator4());
-            this.@__BuildRow(@__parser, "Permanent Address", this.@__BuildControlCheckBox1());
+            this.BuildHeadingRow(@__parser, "Personal Details");
+            this.BuildFormRow(@__parser, "First Name", this.@__BuildControltxtFName(), this.@__BuildControlREQVFName());
+            this.BuildFormRow(@__parser, "Middle Name", this.@__BuildControltxtMName());
+            this.BuildFormRow(@__parser, "Last Name", this.@__BuildControltxtLName(), this.@__BuildControlREQVLName());
+            this.BuildFormRow(@__parser, "Date of Birth", this.@__BuildControlUpdatePanel1());
+            this.BuildFormRow(@__parser, "Present Address", this.@__BuildControltxtPrAddress(), this.@__BuildControlREQVPreAddr());
+            this.BuildFormRow(@__parser, "Pin", this.@__BuildControltxtPrPin(), this.@__BuildControlREQVPrPin(), this.@__BuildControlRegularExpressionValidator4());
+            this.BuildFormRow(@__parser, "Permanent Address", this.@__BuildControlCheckBox1());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <tr>\r\n                    <td></td>\r\n                    <td align=\"left\">"));
             @__parser.@AddParsedSubObject(this.@__BuildControlUpdatePanel2());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                </tr>"));
-            this.@__BuildRow(@__parser, "Gender", this.@__BuildControldrGender(), this.@__BuildControlRequiredFieldValidator1());
-            this.@__BuildRow(@__parser, "Lives In<br />(Country, State, District, City)", this.@__BuildControlUpdatePanel13());
-            this.@__BuildRow(@__parser, "Residential Status", this.@__BuildControlUpdatePanel3());
-            this.@__BuildRow(@__parser, "Current Location<br />(Country, State, District, City)", this.@__BuildControlUpdatePanel12());
-            this.@__BuildHeading(@__parser, "Education");
-            this.@__BuildRow(@__parser, "Year of Passing", this.@__BuildControltxtQYear1(), this.@__BuildControlREQVYOfPass(), this.@__BuildControlRegularExpressionValidator6());
-            this.@__BuildRow(@__parser, "College", this.@__BuildControlddlClgName(), this.@__BuildControlREQVIns());
-            this.@__BuildRow(@__parser, "Institute", this.@__BuildControltxtIns1());
-            this.@__BuildRow(@__parser, "Department", this.@__BuildControlddl_department(), this.@__BuildControlRequiredFieldValidator24());
-            this.@__BuildRow(@__parser, "Board / University", this.@__BuildControltxtBoard1());
-            this.@__BuildRow(@__parser, "Exam", this.@__BuildControltxtExam1());
-            this.@__BuildRow(@__parser, "Marks Obtained / Out Of", this.@__BuildControltxtMarks1(), this.@__BuildControltxtOut1(), this.@__BuildControlREQVMarks(), this.@__BuildControlREQVOutOf(), this.@__BuildControlRegularExpressionValidator7(), this.@__BuildControlRegularExpressionValidator8(), this.@__BuildControlCOMVtxtOutMarks());
-            this.@__BuildRow(@__parser, "Highest Qualification", this.@__BuildControlUpdatePanel4());
-            this.@__BuildRow(@__parser, "Passport", this.@__BuildControlrbPassYes(), this.@__BuildControlrbPassNo(), this.@__BuildControlUpdatePanel8());
-            this.@__BuildHeading(@__parser, "Professional Details");
-            this.@__BuildRow(@__parser, "Profession", this.@__BuildControldrProfessional(), this.@__BuildControlRequiredFieldValidator18());
-            this.@__BuildRow(@__parser, "Category / Sub Category", this.@__BuildControlUpdatePanel11());
-            this.@__BuildRow(@__parser, "Work Experience", this.@__BuildControldrExp(), this.@__BuildControlRequiredFieldValidator21());
-            this.@__BuildRow(@__parser, "Total Experience", this.@__BuildControlUpdatePanel6(), this.@__BuildControlUpdatePanel5(), this.@__BuildControlUpdatePanel14());
-            this.@__BuildRow(@__parser, "Computer Knowledge", this.@BuildUpdatePanel9(), this.@BuildUpdatePanel7());
-            this.@__BuildHeading(@__parser, "Login Details");
-            this.@__BuildRow(@__parser, "Email", this.@BuildTxtEmail(), this.@BuildLblEmail(), this.@BuildREQVEmail(), this.@BuildREGVEmail());
-            this.@__BuildRow(@__parser, "Mobile", this.@__BuildControltxtMobile());
-            this.@__BuildRow(@__parser, "Phone", this.@__BuildControltxtPhone());
-            this.@__BuildRow(@__parser, "Password", this.@BuildTxtPass(), this.@BuildREQPass(), this.@BuildCustomValidator1());
-            this.@__BuildRow(@__parser, "Confirm Password", this.@BuildTxtConPass(), this.@BuildREQConPass(), this.@BuildCOMPassword());
-            this.@__BuildRow(@__parser, "Terms", this.@BuildUpdatePanel10());
-            this.@__BuildRow(@__parser, "", this.@BuildBtnRegister(), this.@BuildBtnReset());
+            this.BuildFormRow(@__parser, "Gender", this.@__BuildControldrGender(), this.@__BuildControlRequiredFieldValidator1());
+            this.BuildFormRow(@__parser, "Lives In<br />(Country, State, District, City)", this.@__BuildControlUpdatePanel13());
+            this.BuildFormRow(@__parser, "Residential Status", this.@__BuildControlUpdatePanel3());
+            this.BuildFormRow(@__parser, "Current Location<br />(Country, State, District, City)", this.@__BuildControlUpdatePanel12());
+            this.BuildHeadingRow(@__parser, "Education");
+            this.BuildFormRow(@__parser, "Year of Passing", this.@__BuildControltxtQYear1(), this.@__BuildControlREQVYOfPass(), this.@__BuildControlRegularExpressionValidator6());
+            this.BuildFormRow(@__parser, "College", this.@__BuildControlddlClgName(), this.@__BuildControlREQVIns());
+            this.BuildFormRow(@__parser, "Institute", this.@__BuildControltxtIns1());
+            this.BuildFormRow(@__parser, "Department", this.@__BuildControlddl_department(), this.@__BuildControlRequiredFieldValidator24());
+            this.BuildFormRow(@__parser, "Board / University", this.@__BuildControltxtBoard1());
+            this.BuildFormRow(@__parser, "Exam", this.@__BuildControltxtExam1());
+            this.BuildFormRow(@__parser, "Marks Obtained / Out Of", this.@__BuildControltxtMarks1(), this.@__BuildControltxtOut1(), this.@__BuildControlREQVMarks(), this.@__BuildControlREQVOutOf(), this.@__BuildControlRegularExpressionValidator7(), this.@__BuildControlRegularExpressionValidator8(), this.@__BuildControlCOMVtxtOutMarks());
+            this.BuildFormRow(@__parser, "Highest Qualification", this.@__BuildControlUpdatePanel4());
+            this.BuildFormRow(@__parser, "Passport", this.@__BuildControlrbPassYes(), this.@__BuildControlrbPassNo(), this.@__BuildControlUpdatePanel8());
+            this.BuildHeadingRow(@__parser, "Professional Details");
+            this.BuildFormRow(@__parser, "Profession", this.@__BuildControldrProfessional(), this.@__BuildControlRequiredFieldValidator18());
+            this.BuildFormRow(@__parser, "Category / Sub Category", this.@__BuildControlUpdatePanel11());
+            this.BuildFormRow(@__parser, "Work Experience", this.@__BuildControldrExp(), this.@__BuildControlRequiredFieldValidator21());
+            this.BuildFormRow(@__parser, "Total Experience", this.@__BuildControlUpdatePanel6(), this.@__BuildControlUpdatePanel5(), this.@__BuildControlUpdatePanel14());
+            this.BuildFormRow(@__parser, "Computer Knowledge", this.@BuildUpdatePanel9(), this.@BuildUpdatePanel7());
+            this.BuildHeadingRow(@__parser, "Login Details");
+            this.BuildFormRow(@__parser, "Email", this.@BuildTxtEmail(), this.@BuildLblEmail(), this.@BuildREQVEmail(), this.@BuildREGVEmail());
+            this.BuildFormRow(@__parser, "Mobile", this.@__BuildControltxtMobile());
+            this.BuildFormRow(@__parser, "Phone", this.@__BuildControltxtPhone());
+            this.BuildFormRow(@__parser, "Password", this.@BuildTxtPass(), this.@BuildREQPass(), this.@BuildCustomValidator1());
+            this.BuildFormRow(@__parser, "Confirm Password", this.@BuildTxtConPass(), this.@BuildREQConPass(), this.@BuildCOMPassword());
+            this.BuildFormRow(@__parser, "Terms", this.@BuildUpdatePanel10());
+            this.BuildFormRow(@__parser, "", this.@BuildBtnRegister(), this.@BuildBtnReset());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </table>\r\n        "));
             @__parser.@AddParsedSubObject(this.@BuildFooter1());
             @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
