@@ -222,8 +222,8 @@ namespace ASP {
             __ctrl.Add(__ctrl88);
             System.Web.UI.WebControls.ListItem __ctrl89 = __BuildControl__control422();
             __ctrl.Add(__ctrl89);
-            // Items.Count is 90 after this Add. The 147 calls still to come take indexes 89 and up
-            // to 236 if this item is counted too, so the total stays 90 + 147 = 237.
+            // Items.Count is 90 after the next Add. The 147 calls after it take indexes 90 to 236,
+            // so the total is 90 + 147 = 237.
             System.Web.UI.WebControls.ListItem __ctrl90 = __BuildControl__control423();
             __ctrl.Add(__ctrl90);
             System.Web.UI.WebControls.ListItem __ctrl91 = __BuildControl__control424();
@@ -612,7 +612,7 @@ namespace ASP {
             @__ctrl.SetFocusOnError = true;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(135, System.Web.UI.WebControls.UnitType.Pixel);
             // Dynamic display takes no page space until the check fails, so the 135-pixel message
-            // appears beside the table only when needed. Static display would always reserve that
+            // appears below the table only when needed. Static display would always reserve that
             // space.
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
             return @__ctrl;

@@ -213,8 +213,8 @@ public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpH
     /// <summary>
     /// Builds the prompt entry of the country list. Its Value is set explicitly to a single space,
     /// so selecting the prompt posts back " " rather than "Select Country". A
-    /// RequiredFieldValidator trims before comparing, so " " reads as empty and fails against the
-    /// default empty InitialValue.
+    /// RequiredFieldValidator trims before comparing, so " " fails against an InitialValue of " ",
+    /// which the validator of this list sets.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.ListItem __BuildControl__control82() {
@@ -1166,8 +1166,8 @@ public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpH
     }
     
     /// <summary>
-    /// "Chad" is the shortest name among these builders; short as it is, it is matched as a whole
-    /// value.
+    /// "Chad" is one of the shortest names among these builders; short as it is, it is matched as a
+    /// whole value.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.ListItem __BuildControl__control125() {
@@ -2108,7 +2108,7 @@ public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpH
     }
     
     /// <summary>
-    /// "Guam" is short but still matched as a whole value, not as a prefix of "Guatemala".
+    /// "Guam" is short but still matched as a whole value; it shares only "Gua" with "Guatemala".
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.ListItem __BuildControl__control169() {
@@ -2151,8 +2151,8 @@ public partial class candidatereg_aspx : global::CandidateReg, System.Web.IHttpH
     }
     
     /// <summary>
-    /// "Guinea" is a prefix of two other names in the list, but only an exact posted "Guinea"
-    /// selects this entry.
+    /// "Guinea" is a prefix of another name in the list (Guinea-Bissau), but only an exact posted
+    /// "Guinea" selects this entry.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.WebControls.ListItem __BuildControl__control171() {

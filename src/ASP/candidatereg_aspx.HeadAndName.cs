@@ -46,8 +46,8 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control3() {
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-            System.Web.UI.IParserAccessor @parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("||--Candidate Registration--||"));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("||--Candidate Registration--||"));
             return @__ctrl;
         }
         
@@ -135,28 +135,28 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlHead @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl1 = this.@__BuildControl__control3();
-            System.Web.UI.IParserAccessor @parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @parser.@AddParsedSubObject(@__ctrl1);
-            @parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <script language=\"javascript\" src=\"jsclass/worldjobreg.js\" type=\"text/javascrip" +
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.@AddParsedSubObject(@__ctrl1);
+            @__parser.@AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <script language=\"javascript\" src=\"jsclass/worldjobreg.js\" type=\"text/javascrip" +
                         "t\"></script>  \r\n    <script language=\"javascript\" src=\"jsclass/candirej.js\" typ" +
                         "e=\"text/javascript\"></script>\r\n    "));
             System.Web.UI.HtmlControls.HtmlLink @__ctrl2 = this.@__BuildControl__control4();
-            @parser.@AddParsedSubObject(@__ctrl2);
+            @__parser.@AddParsedSubObject(@__ctrl2);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl3 = this.@__BuildControl__control5();
-            @parser.@AddParsedSubObject(@__ctrl3);
+            @__parser.@AddParsedSubObject(@__ctrl3);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl4 = this.@__BuildControl__control6();
-            @parser.@AddParsedSubObject(@__ctrl4);
+            @__parser.@AddParsedSubObject(@__ctrl4);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl5 = this.@__BuildControl__control7();
-            @parser.@AddParsedSubObject(@__ctrl5);
+            @__parser.@AddParsedSubObject(@__ctrl5);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl6 = this.@__BuildControl__control8();
-            @parser.@AddParsedSubObject(@__ctrl6);
-            @parser.@AddParsedSubObject(this.@CreateResourceBasedLiteralControl(0, 713, true));
+            @__parser.@AddParsedSubObject(@__ctrl6);
+            @__parser.@AddParsedSubObject(this.@CreateResourceBasedLiteralControl(0, 713, true));
             System.Web.UI.HtmlControls.HtmlLink @__ctrl7 = this.@__BuildControl__control9();
-            @parser.@AddParsedSubObject(@__ctrl7);
+            @__parser.@AddParsedSubObject(@__ctrl7);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl8 = this.@__BuildControl__control10();
-            @parser.@AddParsedSubObject(@__ctrl8);
+            @__parser.@AddParsedSubObject(@__ctrl8);
             System.Web.UI.HtmlControls.HtmlLink @__ctrl9 = this.@__BuildControl__control11();
-            @parser.@AddParsedSubObject(@__ctrl9);
+            @__parser.@AddParsedSubObject(@__ctrl9);
             return @__ctrl;
         }
         

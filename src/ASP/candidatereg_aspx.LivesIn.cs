@@ -794,11 +794,9 @@ namespace ASP {
             // ForeColor is rendered as an inline color style on the select element. Inline styles
             // take precedence over the "dropdown" CSS class for color.
             @__ctrl.ForeColor = System.Drawing.Color.Black;
-            System.Web.UI.WebControls.Unit @__unitTmp108;
             // The width is a fixed 140 pixels, the same as the state and district lists, so the
             // three line up when stacked.
-            @__unitTmp108 = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitTmp108;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
             // Fills the list's Items through control81, which appends 237 entries. Because this
             // builder runs on every request, the entries exist before posted data selects one of
             // them.
@@ -858,23 +856,19 @@ namespace ASP {
             // TabIndex 13 puts this list just before the district list (14) in keyboard order. The
             // country list has no TabIndex, so the browser orders it by its position in the page.
             @__ctrl.TabIndex = ((short)(13));
-            System.Web.UI.WebControls.Unit @__unitTmp116;
-            @__unitTmp116 = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitTmp116;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
             // IAttributeAccessor.SetAttribute writes name/value pairs straight into the rendered
             // select tag as raw attributes. They are not mapped onto control properties.
-            global::System.Web.UI.IAttributeAccessor @__ctrl1;
-            @__ctrl1 = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
             // Adds a literal type="text" attribute and a class="hintanchor" attribute to the
             // rendered tag, alongside whatever the CssClass property renders.
-            @__ctrl1.SetAttribute("type", "text");
-            @__ctrl1.SetAttribute("class", "hintanchor");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "hintanchor");
             // On hover, calls showhint with four arguments: HTML message text, the element, the
             // event, and a width of '150px'. The escaped single quotes give single-quoted script
             // strings, which keeps the double-quoted HTML attribute value intact. The focus hint
             // on the next line uses a shorter message.
-            @__ctrl1.SetAttribute("onmouseover", "showhint(\'Please Select <b>State Live In</b>.\', this, event, \'150px\')");
-            @__ctrl1.SetAttribute("onfocus", "showhint(\'Please Select <b>Live In</b>.\', this, event, \'150px\')");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Select <b>State Live In</b>.\', this, event, \'150px\')");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onfocus", "showhint(\'Please Select <b>Live In</b>.\', this, event, \'150px\')");
             // Fills Items with the single placeholder before the change handler is attached.
             this.__BuildControl__control319(@__ctrl.Items);
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.drState_SelectedIndexChanged);
@@ -926,19 +920,14 @@ namespace ASP {
             @__ctrl.DataValueField = "Dist_nm";
             // TabIndex 14 places this list right after the state list (13) when tabbing.
             @__ctrl.TabIndex = ((short)(14));
-            System.Web.UI.WebControls.Unit @__unitTmp118;
-            @__unitTmp118 = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.Width = @__unitTmp118;
-            // Adds the same raw type and hintanchor class attributes as the state list, through
-            // the same accessor.
-            global::System.Web.UI.IAttributeAccessor @__ctrl1;
-            @__ctrl1 = ((global::System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl1.SetAttribute("type", "text");
-            @__ctrl1.SetAttribute("class", "hintanchor");
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
+            // Adds the same raw type and hintanchor class attributes as the state list.
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "hintanchor");
             // Hover and focus show the same message through showhint, at the 150-pixel width the
             // state list also uses.
-            @__ctrl1.SetAttribute("onmouseover", "showhint(\'Please Select District.\', this, event, \'150px\')");
-            @__ctrl1.SetAttribute("onfocus", "showhint(\'Please Select District.\', this, event, \'150px\')");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Select District.\', this, event, \'150px\')");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onfocus", "showhint(\'Please Select District.\', this, event, \'150px\')");
             // Fills Items with the single placeholder. This is the last step, and no event is
             // wired.
             this.__BuildControl__control321(@__ctrl.Items);
