@@ -146,7 +146,7 @@ public partial class CandidateReg : System.Web.UI.Page
         }
     }
 
-    private void Drop1Bind()
+    private void CitizenshipCountry()
     {
         string Comm = GlobalConnection.common();
         SqlConnection SqlCon = new SqlConnection(Comm);
@@ -213,7 +213,7 @@ public partial class CandidateReg : System.Web.UI.Page
 
     }
 
-    private void Drop11Bind()
+    private void LiveInCountry()
     {
         string Comm = GlobalConnection.common();
         SqlConnection SqlCon = new SqlConnection(Comm);
@@ -246,7 +246,7 @@ public partial class CandidateReg : System.Web.UI.Page
         }
     }
 
-    private void Drop2Bind()
+    private void LiveInState()
     {
         string Comm = GlobalConnection.common();
         SqlConnection SqlCon = new SqlConnection(Comm);
@@ -272,8 +272,8 @@ public partial class CandidateReg : System.Web.UI.Page
             }
             else
             {
-                Drop3Bind();
-                PopuLateCity();
+                LiveInDistrict();
+                LiveInCity();
             }
         }
         catch (Exception ex)
@@ -329,7 +329,7 @@ public partial class CandidateReg : System.Web.UI.Page
         }
     }
 
-    private void Drop3Bind()
+    private void LiveInDistrict()
     {
         string Comm = GlobalConnection.common();
         SqlConnection SqlCon = new SqlConnection(Comm);
@@ -428,7 +428,7 @@ public partial class CandidateReg : System.Web.UI.Page
         }
     }
 
-    private void PopuLateCity()
+    private void LiveInCity()
     {
         string Comm = GlobalConnection.common();
         SqlConnection SqlCon = new SqlConnection(Comm);
@@ -623,8 +623,7 @@ public partial class CandidateReg : System.Web.UI.Page
         {
             SqlCon.Open();
             SqlCommand SqlCom = new SqlCommand("SELECT Distinct Category AS A FROM  JobCategory where Profession=@Profession", SqlCon);
-            SqlParameter param = new SqlParameter();
-            param = SqlCom.Parameters.Add("@Profession", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@Profession", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
             param.Value = drProfessional.SelectedItem.Text;
             SqlCom.ExecuteNonQuery();
@@ -664,9 +663,7 @@ public partial class CandidateReg : System.Web.UI.Page
         {
             SqlCon.Open();
             SqlCommand SqlCom = new SqlCommand("SELECT Distinct SubCategory AS A FROM  JobCategory where Profession=@Profession and Category=@Category", SqlCon);
-            SqlParameter param = new SqlParameter();
-
-            param = SqlCom.Parameters.Add("@Profession", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@Profession", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
             param.Value = drProfessional.SelectedItem.Text;
 
@@ -815,7 +812,7 @@ public partial class CandidateReg : System.Web.UI.Page
     //drCountryCTZEN_SelectedIndexChanged
     protected void drCountryCTZEN_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Drop2Bind();
+        LiveInState();
     }
 
     //drState_SelectedIndexChanged
@@ -825,8 +822,8 @@ public partial class CandidateReg : System.Web.UI.Page
         drCity.Items.Clear();
         drDistrict.Items.Insert(0, new ListItem("Select District", " "));
         drCity.Items.Insert(0, new ListItem("Select City", " "));
-        Drop3Bind();
-        PopuLateCity();
+        LiveInDistrict();
+        LiveInCity();
     }
 
     #endregion
@@ -978,8 +975,7 @@ public partial class CandidateReg : System.Web.UI.Page
         {
             SqlCon.Open();
             SqlCommand SqlCom = new SqlCommand("SELECT Count(ID) AS A FROM  JobMaster where Email=@EID", SqlCon);
-            SqlParameter param = new SqlParameter();
-            param = SqlCom.Parameters.Add("@EID", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@EID", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
             param.Value = txtEmail.Text;
             SqlCom.ExecuteNonQuery();
@@ -1051,9 +1047,7 @@ public partial class CandidateReg : System.Web.UI.Page
             SqlCon.Close();
         }
 
-        string IDD = FnIdDuplicationCk(sID);
-
-        return IDD;
+        return FnIdDuplicationCk(sID);
     }
 
     /// <summary>
@@ -1070,10 +1064,9 @@ public partial class CandidateReg : System.Web.UI.Page
         {
             SqlCom = new SqlCommand("insert into JobLogin(ID,Password,Activated,Locked,PayableUser,TotalLogin) Values(@ID,@Password,@Activated,@Locked,@PayableUser,@TotalLogin)", SqlCon);
 
-            SqlParameter param = new SqlParameter();
-            param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
-            param.Value = (string)ViewState["ID"].ToString();
+            param.Value = ViewState["ID"].ToString();
 
             param = SqlCom.Parameters.Add("@Password", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
@@ -1134,7 +1127,7 @@ public partial class CandidateReg : System.Web.UI.Page
         }
     }
 
-    private GlobalDateTime GetDateTime = new GlobalDateTime();
+    private GlobalDateTime globalDateTime = new GlobalDateTime();
     private System.DateTime UTC = System.DateTime.Now.ToUniversalTime();
     private ReadOnlyCollection<TimeZoneInfo> timeZones;
     private System.Random random = new System.Random();
@@ -1209,11 +1202,9 @@ public partial class CandidateReg : System.Web.UI.Page
 
             SqlCom.Transaction = myTrans;
 
-            SqlParameter param = new SqlParameter();
-
-            param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
-            param.Value = (string)ViewState["ID"].ToString();
+            param.Value = ViewState["ID"].ToString();
 
             param = SqlCom.Parameters.Add("@FName", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
@@ -1323,7 +1314,7 @@ public partial class CandidateReg : System.Web.UI.Page
             param = SqlCom.Parameters.Add("@SubmitDate", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
 
-            timeZones = GetDateTime.ShowPossibleTimeZones();
+            timeZones = globalDateTime.ShowPossibleTimeZones();
             int index = timeZones.IndexOf(TimeZoneInfo.Local);
             TimeSpan utcOffSet = timeZones[index].GetUtcOffset(UTC);
             DateTime localDateTime = UTC.Add(utcOffSet);
@@ -1476,7 +1467,7 @@ public partial class CandidateReg : System.Web.UI.Page
                             
                                 SqlCom = new SqlCommand("insert into JobEcampusReg(ClgIdNo,CanId,CanDept) values(@ClgIdNo,@CanId,@CanDept)",SqlCon);
                                 SqlCom.Transaction = myTrans;
-                                SqlCom.Parameters.AddWithValue("@ClgIdNo", ddlClgName.SelectedValue.ToString());
+                                SqlCom.Parameters.AddWithValue("@ClgIdNo", ddlClgName.SelectedValue);
                                 SqlCom.Parameters.AddWithValue("@CanId", ViewState["ID"].ToString());
                                 SqlCom.Parameters.AddWithValue("@CanDept", ddl_department.SelectedItem.Text);
                                 int x1 = SqlCom.ExecuteNonQuery();
@@ -1552,7 +1543,6 @@ public partial class CandidateReg : System.Web.UI.Page
     }
     private void fnExp(TextBox[] txt, int i)
     {
-        int ii = Convert.ToInt32(Session["expr"]);
         string Comm = GlobalConnection.common();
         SqlConnection SqlCon = new SqlConnection(Comm);
         SqlCon.Open();
@@ -1562,8 +1552,7 @@ public partial class CandidateReg : System.Web.UI.Page
 
             SqlCommand SqlCom = new SqlCommand("insert into JobExperience (ID,CompanyDetails,Salary,Duration,FieldOfWork,ExpNum) VALUES(@ID,@codetail,@salary,@duration,@fow,@ExpNum)", SqlCon);
 
-            SqlParameter param = new SqlParameter();
-            param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
             param.Value = ViewState["ID"].ToString();
 
@@ -1619,8 +1608,7 @@ public partial class CandidateReg : System.Web.UI.Page
         {
             SqlCon.Open();
             SqlCommand SqlCom = new SqlCommand("SELECT Count(ID) AS A FROM  JobLogin where ID=@ID", SqlCon);
-            SqlParameter param = new SqlParameter();
-            param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
             param.Value = Id;
             SqlCom.ExecuteNonQuery();
@@ -1660,8 +1648,7 @@ public partial class CandidateReg : System.Web.UI.Page
             SqlCon.Open();
 
             SqlCommand SqlCom = new SqlCommand("insert into JobQualification (ID,Institute,Board_University,Exam,YoPass,TotalMarks,OutOf,QualNum) Values(@ID,@Institute,@Board_University,@Exam,@YoPass,@TotalMarks,@OutOf,@QualNum)", SqlCon);
-            SqlParameter param = new SqlParameter();
-            param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
+            SqlParameter param = SqlCom.Parameters.Add("@ID", SqlDbType.VarChar, 50);
             param.Direction = ParameterDirection.Input;
             param.Value = ViewState["ID"].ToString();
 
@@ -1714,19 +1701,19 @@ public partial class CandidateReg : System.Web.UI.Page
     #region CalenderActivate
     private void populateday(int yr, string mon, DropDownList drDay)
     {
-        string[] FebDay = { "01","02","03","04","05","06","07", "08", "09", "10",
+        string[] LeapFebDay = { "01","02","03","04","05","06","07", "08", "09", "10",
                             "11","12","13","14","15","16","17","18", "19", "20",
                             "21","22","23","24","25","26","27","28","29"};
 
-        string[] SepAprJunNovDay = { "01","02","03","04","05","06","07", "08", "09", "10",
+        string[] NonLeapFebDay = { "01","02","03","04","05","06","07", "08", "09", "10",
                           "11","12","13","14","15","16","17","18", "19", "20",
                           "21","22","23","24","25","26","27","28"};
 
-        string[] JanMarAugOctDecDay = { "01","02","03","04","05","06","07", "08", "09", "10",
+        string[] SepAprJunNovDay = { "01","02","03","04","05","06","07", "08", "09", "10",
                           "11","12","13","14","15","16","17","18", "19", "20",
                           "21","22","23","24","25","26","27","28","29","30"};
 
-        string[] DDay = { "01","02","03","04","05","06","07", "08", "09", "10",
+        string[] JanMarAugOctDecDay = { "01","02","03","04","05","06","07", "08", "09", "10",
                           "11","12","13","14","15","16","17","18", "19", "20",
                           "21","22","23","24","25","26","27","28","29","30","31"};
 
@@ -1738,31 +1725,31 @@ public partial class CandidateReg : System.Web.UI.Page
                 {
                     if ((yr % 400) == 0)
                     {
-                        drDay.DataSource = FebDay;
+                        drDay.DataSource = LeapFebDay;
                     }
                     else
                     {
-                        drDay.DataSource = SepAprJunNovDay;
+                        drDay.DataSource = NonLeapFebDay;
 
                     }
                 }
                 else
                 {
-                    drDay.DataSource = FebDay;
+                    drDay.DataSource = LeapFebDay;
                 }
             }
             else
             {
-                drDay.DataSource = SepAprJunNovDay;
+                drDay.DataSource = NonLeapFebDay;
             }
         }
         else if (mon == "September" || mon == "April" || mon == "June" || mon == "November")
         {
-            drDay.DataSource = JanMarAugOctDecDay;
+            drDay.DataSource = SepAprJunNovDay;
         }
         else
         {
-            drDay.DataSource = DDay;
+            drDay.DataSource = JanMarAugOctDecDay;
         }
         drDay.DataBind();
         drDay.Enabled = true;
@@ -1860,9 +1847,6 @@ public partial class CandidateReg : System.Web.UI.Page
         MailMessage mmSend = null;
 
         SmtpClient smtp = null;
-        string Comm = GlobalConnection.common();
-
-        SqlConnection SqlCon = new SqlConnection(Comm);
 
         try
         {
@@ -1893,9 +1877,9 @@ public partial class CandidateReg : System.Web.UI.Page
             s = s + "<table align=\"justify\"><tr><td align=\"justify\"><b><br><br><h3><font color=\"Red\">Congratulations!!!! for registering at nornetec.example</font></h3></b><br><font color=\"Navy\">Dear candidates,<br>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;Now you are a registered user of Online Job. It is a part of world’s largest web<br>application nornetec.example. Now you can search & apply for jobs.<br><br>1) We are introducing dynamic online examination system first time in India.<br>2) We are communicating more than five thousand companies.<br>";
             s = s + "3) Huge number of recruitment opportunity for fresher and experience candidates.<br>4)Round the year recruitment through online examination.<br>5)You can appear for online exam from any part of the world<br>6)Free model online examination for registered candidates.</font><br><br></td></tr></table>";
 
-            string str1 = s + "<table align=\"center\"><tr><td><b>User ID:</b>" + ViewState["ID"].ToString() + "</td></tr></table>";
+            s = s + "<table align=\"center\"><tr><td><b>User ID:</b>" + ViewState["ID"].ToString() + "</td></tr></table>";
 
-            s = str1 + "<table align=\"center\" width=\"100%\"><tr><td><a href='http://www.nornetec.example/Job/candidatelogin.aspx'><h5><b><marquee direction=\"alternative\"><font color=\"Blue\">Login To Update Profile</font></marquee><b></h5></a></td></tr></table>";
+            s = s + "<table align=\"center\" width=\"100%\"><tr><td><a href='http://www.nornetec.example/Job/candidatelogin.aspx'><h5><b><marquee direction=\"alternative\"><font color=\"Blue\">Login To Update Profile</font></marquee><b></h5></a></td></tr></table>";
 
             s = s + "<table align=\"center\"><tr><td valign=\"top\"><u><font color=\"Navy\"><b>Contact Us:</b></font></u></td></tr></table>";
 
@@ -1976,12 +1960,12 @@ public partial class CandidateReg : System.Web.UI.Page
         catch (SmtpException ex)
         {
             lblMsg.Visible = true;
-            lblMsg.Text = ex.Message.ToString();
+            lblMsg.Text = ex.Message;
         }
         catch (Exception ex)
         {
             lblMsg.Visible = true;
-            lblMsg.Text = ex.Message.ToString();
+            lblMsg.Text = ex.Message;
         }
     }
 
@@ -2013,7 +1997,7 @@ public partial class CandidateReg : System.Web.UI.Page
         drState.Items.Insert(0, new ListItem("Select State", "0"));
         drDistrict.Items.Insert(0, new ListItem("Select District", "0"));
         drCity.Items.Insert(0, new ListItem("Select City", "0"));
-        Drop2Bind();
+        LiveInState();
     }
     protected void drResidentList_SelectedIndexChanged(object sender, EventArgs e)
     {
