@@ -574,7 +574,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control74(Microsoft.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
             Microsoft.Web.UI.ControlValueTrigger __ctrl1 = this.__BuildControl__control75();
-            ((System.Collections.ObjectModel.Collection<Microsoft.Web.UI.UpdatePanelTrigger>)(@__ctrl)).Add(__ctrl1);
+            @__ctrl.Add(__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -374,7 +374,7 @@ namespace ASP {
         
         /// <summary>
         /// Builds "Mauritania"; "Mauritius" follows, and the two differ only after the shared
-        /// prefix "Mauriti".
+        /// prefix "Maurit".
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control217() {

@@ -248,8 +248,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 216 "/Apply_Online/candidatereg.aspx"
             
@@ -293,8 +292,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 269 "/Apply_Online/candidatereg.aspx"
             
@@ -368,8 +366,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 270 "/Apply_Online/candidatereg.aspx"
             
@@ -425,8 +422,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 271 "/Apply_Online/candidatereg.aspx"
             
@@ -500,8 +496,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 273 "/Apply_Online/candidatereg.aspx"
             
@@ -569,8 +564,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 275 "/Apply_Online/candidatereg.aspx"
             
@@ -646,8 +640,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 276 "/Apply_Online/candidatereg.aspx"
             
@@ -723,8 +716,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 277 "/Apply_Online/candidatereg.aspx"
             
@@ -780,8 +772,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 278 "/Apply_Online/candidatereg.aspx"
             
@@ -855,8 +846,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 281 "/Apply_Online/candidatereg.aspx"
             
@@ -936,8 +926,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 282 "/Apply_Online/candidatereg.aspx"
             
@@ -999,8 +988,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 283 "/Apply_Online/candidatereg.aspx"
             
@@ -1103,8 +1091,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 288 "/Apply_Online/candidatereg.aspx"
             
@@ -1208,8 +1195,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 297 "/Apply_Online/candidatereg.aspx"
             
@@ -1277,8 +1263,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 300 "/Apply_Online/candidatereg.aspx"
             
@@ -1360,8 +1345,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 301 "/Apply_Online/candidatereg.aspx"
             
@@ -1496,8 +1480,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 307 "/Apply_Online/candidatereg.aspx"
             
@@ -1571,8 +1554,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 313 "/Apply_Online/candidatereg.aspx"
             
@@ -1661,8 +1643,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 343 "/Apply_Online/candidatereg.aspx"
             
@@ -1748,8 +1729,7 @@ namespace ASP {
             #line default
             #line hidden
             
-            #line 916 "/Apply_Online/../Common/ApplyAppStyle.css"
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line 349 "/Apply_Online/candidatereg.aspx"
             

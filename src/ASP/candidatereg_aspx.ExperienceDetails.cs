@@ -72,7 +72,7 @@ namespace ASP {
         private Microsoft.Web.UI.ControlEventTrigger __BuildControl__control955() {
             Microsoft.Web.UI.ControlEventTrigger @__ctrl;
             @__ctrl = new Microsoft.Web.UI.ControlEventTrigger();
-            ((Microsoft.Web.UI.ControlTrigger)(@__ctrl)).ControlID = "drExp";
+            @__ctrl.ControlID = "drExp";
             @__ctrl.EventName = "SelectedIndexChanged";
             return @__ctrl;
         }
@@ -81,7 +81,7 @@ namespace ASP {
         private void __BuildControl__control954(Microsoft.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
             Microsoft.Web.UI.ControlEventTrigger @__ctrl1;
             @__ctrl1 = this.__BuildControl__control955();
-            ((System.Collections.ObjectModel.Collection<Microsoft.Web.UI.UpdatePanelTrigger>)(@__ctrl)).Add(((Microsoft.Web.UI.UpdatePanelTrigger)(@__ctrl1)));
+            @__ctrl.Add(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -90,7 +90,7 @@ namespace ASP {
             @__ctrl = new Microsoft.Web.UI.UpdatePanel();
             this.UpdatePanel5 = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control949));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "UpdatePanel5";
+            @__ctrl.ID = "UpdatePanel5";
             @__ctrl.Mode = Microsoft.Web.UI.UpdatePanelMode.Conditional;
             this.__BuildControl__control954(@__ctrl.Triggers);
             return @__ctrl;

@@ -45,16 +45,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.Unit @__unit;
             
             #line 158 "\candidatereg.aspx"
-            @__unit = System.Web.UI.WebControls.Unit.Pixel(242);
-            
-            #line default
-            #line hidden
-            
-            #line 158 "\candidatereg.aspx"
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(242);
             
             #line default
             #line hidden
@@ -102,16 +95,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.FontInfo FontInfo1;
             
             #line 161 "\candidatereg.aspx"
-            FontInfo1 = @__ctrl.Font;
-            
-            #line default
-            #line hidden
-            
-            #line 161 "\candidatereg.aspx"
-            FontInfo1.Bold = false;
+            @__ctrl.Font.Bold = false;
             
             #line default
             #line hidden
@@ -127,16 +113,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.Unit @__unit;
             
             #line 161 "\candidatereg.aspx"
-            @__unit = System.Web.UI.WebControls.Unit.Pixel(97);
-            
-            #line default
-            #line hidden
-            
-            #line 161 "\candidatereg.aspx"
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(97);
             
             #line default
             #line hidden
@@ -186,16 +165,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.FontInfo FontInfo2;
             
             #line 163 "\candidatereg.aspx"
-            FontInfo2 = @__ctrl.Font;
-            
-            #line default
-            #line hidden
-            
-            #line 163 "\candidatereg.aspx"
-            FontInfo2.Bold = false;
+            @__ctrl.Font.Bold = false;
             
             #line default
             #line hidden
@@ -205,16 +177,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.Unit @__unit;
             
             #line 163 "\candidatereg.aspx"
-            @__unit = System.Web.UI.WebControls.Unit.Pixel(111);
-            
-            #line default
-            #line hidden
-            
-            #line 163 "\candidatereg.aspx"
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(111);
             
             #line default
             #line hidden
@@ -305,7 +270,7 @@ namespace ASP {
 
             
             #line 152 "\candidatereg.aspx"
-            ((System.Collections.ObjectModel.Collection<Microsoft.Web.UI.UpdatePanelTrigger>)__ctrl).Add(__ctrl1);
+            __ctrl.Add(__ctrl1);
             
             #line default
             #line hidden
@@ -512,16 +477,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.Unit @__unit;
             
             #line 179 "\candidatereg.aspx"
-            @__unit = System.Web.UI.WebControls.Unit.Pixel(146);
-            
-            #line default
-            #line hidden
-            
-            #line 179 "\candidatereg.aspx"
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(146);
             
             #line default
             #line hidden
@@ -1267,16 +1225,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.Unit @__unit;
             
             #line 188 "\candidatereg.aspx"
-            @__unit = System.Web.UI.WebControls.Unit.Pixel(143);
-            
-            #line default
-            #line hidden
-            
-            #line 188 "\candidatereg.aspx"
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(143);
             
             #line default
             #line hidden
@@ -1703,16 +1654,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.WebControls.Unit @__unit;
             
             #line 216 "\candidatereg.aspx"
-            @__unit = System.Web.UI.WebControls.Unit.Pixel(143);
-            
-            #line default
-            #line hidden
-            
-            #line 216 "\candidatereg.aspx"
-            @__ctrl.Width = @__unit;
+            @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(143);
             
             #line default
             #line hidden
@@ -1974,7 +1918,7 @@ namespace ASP {
 
             
             #line 174 "\candidatereg.aspx"
-            ((System.Collections.ObjectModel.Collection<Microsoft.Web.UI.UpdatePanelTrigger>)__ctrl).Add(__ctrl1);
+            __ctrl.Add(__ctrl1);
             
             #line default
             #line hidden

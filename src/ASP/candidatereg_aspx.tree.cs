@@ -186,7 +186,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control985(Microsoft.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
-            ((System.Collections.ObjectModel.Collection<Microsoft.Web.UI.UpdatePanelTrigger>)(@__ctrl)).@Add(this.@__BuildControl__control986());
+            @__ctrl.@Add(this.@__BuildControl__control986());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
